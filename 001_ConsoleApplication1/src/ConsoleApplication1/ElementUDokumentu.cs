@@ -1,0 +1,15 @@
+namespace ConsoleApplication1
+{
+    class ElementUDokumentu
+    {
+        public string vrsta { set; get; }
+        public ElementUDokumentu(string x)
+        {
+            this.vrsta = x;
+        }
+        public override string ToString()
+        {
+            return vrsta;
+        }
+    }
+}

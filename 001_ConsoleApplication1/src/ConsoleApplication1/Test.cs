@@ -1,0 +1,41 @@
+using System;
+
+namespace ConsoleApplication1
+{
+    public class Test
+    {
+        public Pravougaonik[] pravougaonici;
+        public void PravljenjeNiza()
+        {
+            pravougaonici = new Pravougaonik[4];
+            pravougaonici[0] = new Pravougaonik(1, 2, 1, 4, "crvena");
+            pravougaonici[1] = new Pravougaonik(1, 5, 4, 6, "bela");
+            pravougaonici[2] = new Pravougaonik(0, 1, 1, 3, "crvena");
+            pravougaonici[3] = new Pravougaonik(0, 4, 0, 4, "bela");
+        }
+        public void IspisClanovaCrveneBoje() // ispis svih pravougaonika crvene boje
+        {
+            Console.WriteLine(pravougaonici[3].ToString());
+            for (int i=0; i<4; i++)
+            {
+                if (pravougaonici[i].boja == "crvena") Console.WriteLine(pravougaonici[i].ToString());
+            }
+        }
+        public Double NajvecaPovrsinaNiza()
+        {
+            Double najvecaPovrsina = pravougaonici[0].Povrsina();
+
+            for (int i=0; i<4; i++)
+            {
+                if (pravougaonici[i].Povrsina() > najvecaPovrsina)
+                    najvecaPovrsina = pravougaonici[i].Povrsina();
+            }
+
+            return najvecaPovrsina;
+
+        }
+
+
+    }
+
+}

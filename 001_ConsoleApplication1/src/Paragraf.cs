@@ -1,0 +1,50 @@
+using System.Linq;
+using System.Text;
+
+namespace ConsoleApplication1
+{
+    class Paragraf
+    {
+        StringBuilder paragraf = new StringBuilder();
+        public Paragraf(string a)
+        {
+            string s = (string)a;
+            string novaRecenica = "";
+            foreach (char i in s.ToCharArray())
+            {
+                if(i == '\n')
+                {
+                    break;
+                }
+                novaRecenica = novaRecenica + i.ToString();
+            }
+            paragraf.Append(novaRecenica);
+
+        }
+        public Paragraf(Recenica a)
+        {
+            Recenica recenica = (Recenica)a;
+            paragraf.Clear();
+            paragraf.Append(recenica);
+        }
+        public void dodajTekst(string i)
+        {
+            paragraf.Append(i);
+        }
+        public void dodajTekst(Recenica i)
+        {
+            paragraf.Append(i);
+        }        public StringBuilder getText()
+        {
+            return paragraf.Append('\n');
+        }
+        public override string ToString()
+        {
+            string newP = "";
+
+            newP = "Paragraf : " + paragraf;
+
+            return newP;
+        }
+    }
+}
