@@ -1,6 +1,6 @@
 namespace ConsoleApplication1
 {
-    class Recenica
+    class Recenica : TekstualniElement
     {
 
         protected string recenicaBezTacke;
@@ -16,7 +16,7 @@ namespace ConsoleApplication1
                 recenicaBezTacke = value;
             }
         }
-        public Recenica(string rece)
+        public Recenica(string rece) : base("recenica")
         {
             recenicaBezTacke = rece;
         }
@@ -26,9 +26,9 @@ namespace ConsoleApplication1
 
             return nova_recenica;
         }
-        public void getText()
+        public override string GetText()
         {
-            recenicaBezTacke = recenicaBezTacke + ".";
+            return recenicaBezTacke + ".";
         }
     }
 }

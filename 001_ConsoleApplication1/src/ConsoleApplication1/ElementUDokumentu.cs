@@ -1,6 +1,6 @@
 namespace ConsoleApplication1
 {
-    class ElementUDokumentu
+    public class ElementUDokumentu
     {
         public string vrsta { set; get; }
         public ElementUDokumentu(string x)

@@ -20,7 +20,7 @@ namespace ConsoleApplication1
                     "Koka-kola za propagandu svoje obojene i zasecerene vode, nego skola za slavu i velicanje citanja i pisanja");
             d1.AddElement(r2);
 
-            Pravougaonik pr1 = new Pravougaonik(1, 1, 2, 2, "crvena");
+            Pravougaonik pr1 = new Pravougaonik(1, 2, 1, 2, "crvena");
             d1.AddElement(pr1);
 
             Console.WriteLine("String reprezentacije svih elemenata u dokumentu:");

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using Zadatak_3;
+using Zadatak_4;
 
 namespace Zadatak_1._5
 {
@@ -18,7 +20,7 @@ namespace Zadatak_1._5
             Recenica recenica2 = new Recenica("Više je znanja i veštine (inteligencije, duha, mašte i ukusa) uložila Koka-kola za propagandu svoje obojenei zašećerene vode, nego škola za slavu i veličanje čitanja i pisanja.");
             dokument.addElement(recenica2);
 
-            Pravougaonik pravougaonik = new Pravougaonik(1, 1, 2, 2, "crvena");
+            Pravugaonik pravougaonik = new Pravugaonik(1, 1, 2, 2, "crvena");
             dokument.addElement(pravougaonik);
 
             dokument.ToString();

@@ -1,19 +1,19 @@
 using System;
+using Zadatak_1._5;
 
 namespace Zadatak_3
 {
-    class Pravugaonik
+    class Pravugaonik : GrafickiElement
     {
         int x1;
         int x2;
         int y1;
         int y2;
-        string boja;
 
         public int sirina;
         public int visina;
 
-        public Pravugaonik(int x1, int y1, int x2, int y2, string boja)
+        public Pravugaonik(int x1, int y1, int x2, int y2, string boja) : base("pravougaonik", boja)
         {
             this.X1 = x1;
             this.X2 = x2;
@@ -37,6 +37,7 @@ namespace Zadatak_3
 
         public override string ToString()
         {
+            this.izrpov();
             return string.Format("{0}(({1},{2}),({3},{4}),{5},{6})", this.bojap, this.x1, this.y1, this.x2, this.y2, this.sirina, this.visina);
         }
     }

@@ -1,14 +1,15 @@
 using System;
 using System.Linq;
 using System.Text;
+using Zadatak_1._5;
 
 namespace Zadatak_4
 {
-    class Paragraf
+    class Paragraf : TekstualniElement
     {
         private string text;
         private StringBuilder sb = new StringBuilder();
-        public Paragraf(string s)
+        public Paragraf(string s) : base("paragraf")
         {
             this.Text = s;
             this.sb.Append(text);
@@ -35,7 +36,7 @@ namespace Zadatak_4
             return this.sb.Append(dodtex);
         }
        
-        public string getText()
+        public override string getText()
         {
             if (sb.ToString().Contains('\n')) return sb.ToString().Substring(0, sb.ToString().Length - 1); else return sb.ToString();
         }

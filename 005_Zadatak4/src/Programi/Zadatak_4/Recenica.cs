@@ -1,13 +1,14 @@
 using System;
 using System.Linq;
+using Zadatak_1._5;
 
 namespace Zadatak_4
 {
-    class Recenica
+    class Recenica : TekstualniElement
     {
         private string rec;
 
-        public Recenica(string s)
+        public Recenica(string s) : base("recenica")
         {
             this.Rec = s;
             this.proveri();
@@ -25,7 +26,7 @@ namespace Zadatak_4
            
 
         }
-        public string getText()
+        public override string getText()
         {
             string s = this.proveri();
             return s + ".";
