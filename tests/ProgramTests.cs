@@ -41,7 +41,7 @@ public class ProgramTests
     [Fact]
     public void Program002PrintsRedRectanglesAndLargestArea()
     {
-        Assert.Equal("bela((0,0),4,4)\ncrvena((1,1),1,3)\ncrvena((0,1),1,2)\nPravougaonik sa najvecom povrsinom je - 16\n", Run("KOLEKCIJAZADACI"));
+        Assert.Equal("crvena((1,1),1,3)\ncrvena((0,1),1,2)\nPravougaonik sa najvecom povrsinom je - 16\n", Run("KOLEKCIJAZADACI"));
     }
 
     [Fact]
@@ -65,9 +65,9 @@ public class ProgramTests
     }
 
     [Fact]
-    public void Program005AppendsSentenceWithoutClosingPeriod()
+    public void Program005AppendsSentenceText()
     {
-        Assert.Equal("Paragraf: rrvbb\nrrvbbRecenica: Javno String svojstvo. koje predstavlja rečenicu baz tačke\n", Run("Zadatak_4"));
+        Assert.Equal("Paragraf: rrvbb\nrrvbbJavno String svojstvo. koje predstavlja rečenicu baz tačke.\n", Run("Zadatak_4"));
     }
 
     [Fact]
@@ -89,7 +89,7 @@ public class ProgramTests
         Console.SetOut(output);
         test.IspisClanovaCrveneBoje();
         Console.SetOut(console);
-        Assert.Equal("bela((0,0),4,4)\ncrvena((1,1),1,3)\ncrvena((0,1),1,2)\n", output.ToString().Replace("\r\n", "\n"));
+        Assert.Equal("crvena((1,1),1,3)\ncrvena((0,1),1,2)\n", output.ToString().Replace("\r\n", "\n"));
         Assert.Equal(16, test.NajvecaPovrsinaNiza());
     }
 

@@ -25,7 +25,7 @@ namespace ConsoleApplication1
         {
             Recenica recenica = (Recenica)a;
             paragraf.Clear();
-            paragraf.Append(recenica);
+            paragraf.Append(recenica.GetText());
         }
         public void dodajTekst(string i)
         {
@@ -33,7 +33,7 @@ namespace ConsoleApplication1
         }
         public void dodajTekst(Recenica i)
         {
-            paragraf.Append(i);
+            paragraf.Append(i.GetText());
         }        public StringBuilder getText()
         {
             return paragraf.Append('\n');

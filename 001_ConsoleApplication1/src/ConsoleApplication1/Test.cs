@@ -15,7 +15,6 @@ namespace ConsoleApplication1
         }
         public void IspisClanovaCrveneBoje() // ispis svih pravougaonika crvene boje
         {
-            Console.WriteLine(pravougaonici[3].ToString());
             for (int i=0; i<4; i++)
             {
                 if (pravougaonici[i].boja == "crvena") Console.WriteLine(pravougaonici[i].ToString());

@@ -27,7 +27,6 @@ namespace ConsoleApplication1
             }
             public void ClanoviCrveneBoje()
             {
-                Console.WriteLine(pravougaonici[3].ToString());
                 for (int i = 0; i < 4; i++)
                 {
                     if (pravougaonici[i].boja == "crvena")

@@ -33,7 +33,7 @@ namespace Zadatak_4
 
        public StringBuilder dodajTekst(Recenica dodtex)
         {
-            return this.sb.Append(dodtex);
+            return this.sb.Append(dodtex.getText());
         }
        
         public override string getText()
