@@ -8,9 +8,8 @@ namespace ConsoleApplication1
         StringBuilder paragraf = new StringBuilder();
         public Paragraf(string a)
         {
-            string s = (string)a;
             string novaRecenica = "";
-            foreach (char i in s.ToCharArray())
+            foreach (char i in a.ToCharArray())
             {
                 if(i == '\n')
                 {
@@ -23,9 +22,8 @@ namespace ConsoleApplication1
         }
         public Paragraf(Recenica a)
         {
-            Recenica recenica = (Recenica)a;
             paragraf.Clear();
-            paragraf.Append(recenica.GetText());
+            paragraf.Append(a.GetText());
         }
         public void dodajTekst(string i)
         {
@@ -34,17 +32,14 @@ namespace ConsoleApplication1
         public void dodajTekst(Recenica i)
         {
             paragraf.Append(i.GetText());
-        }        public StringBuilder getText()
+        }
+        public StringBuilder getText()
         {
             return paragraf.Append('\n');
         }
         public override string ToString()
         {
-            string newP = "";
-
-            newP = "Paragraf : " + paragraf;
-
-            return newP;
+            return "Paragraf : " + paragraf;
         }
     }
 }

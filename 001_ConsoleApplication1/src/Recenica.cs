@@ -5,7 +5,7 @@ namespace ConsoleApplication1
 
         protected string recenicaBezTacke;
 
-        public string s
+        public string RecenicaBezTacke
         {
             get
             {
@@ -22,9 +22,7 @@ namespace ConsoleApplication1
         }
         public override string ToString()
         {
-            string nova_recenica = "Recenica: " + (string)recenicaBezTacke;
-
-            return nova_recenica;
+            return "Recenica: " + recenicaBezTacke;
         }
         public override string GetText()
         {

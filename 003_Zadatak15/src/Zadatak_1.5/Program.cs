@@ -38,8 +38,7 @@ namespace Zadatak_1._5
             foreach (TekstualniElement t in tekst)
             {
                 string textReprezentation = t.getText();
-                string s = textReprezentation;
-                foreach (char x in s)
+                foreach (char x in textReprezentation)
                 {
                     if (x == 'a')
                     {
