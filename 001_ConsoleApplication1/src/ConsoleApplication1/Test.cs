@@ -15,7 +15,7 @@ namespace ConsoleApplication1
         }
         public void IspisClanovaCrveneBoje() // ispis svih pravougaonika crvene boje
         {
-            for (int i=0; i<4; i++)
+            for (int i=0; i<pravougaonici.Length; i++)
             {
                 if (pravougaonici[i].boja == "crvena") Console.WriteLine(pravougaonici[i].ToString());
             }
@@ -24,7 +24,7 @@ namespace ConsoleApplication1
         {
             Double najvecaPovrsina = pravougaonici[0].Povrsina();
 
-            for (int i=0; i<4; i++)
+            for (int i=0; i<pravougaonici.Length; i++)
             {
                 if (pravougaonici[i].Povrsina() > najvecaPovrsina)
                     najvecaPovrsina = pravougaonici[i].Povrsina();

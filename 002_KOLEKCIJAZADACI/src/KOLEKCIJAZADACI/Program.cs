@@ -27,7 +27,7 @@ namespace ConsoleApplication1
             }
             public void ClanoviCrveneBoje()
             {
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < pravougaonici.Length; i++)
                 {
                     if (pravougaonici[i].boja == "crvena")
                         Console.WriteLine(pravougaonici[i].ToString());
@@ -36,7 +36,7 @@ namespace ConsoleApplication1
             public double NajvecaPNiza()
             {  
                 double P = pravougaonici[0].Povrsina();
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < pravougaonici.Length; i++)
                 {
                     if (pravougaonici[i].Povrsina() > P)
                         P = pravougaonici[i].Povrsina();

@@ -10,7 +10,7 @@ namespace Zadatak_3
         {
             List<Pravugaonik> listap = new List<Pravugaonik>();
             List<Pravugaonik> crvenap = new List<Pravugaonik>();
-            List<double> briz = new List<double>();
+            List<double> povrsine = new List<double>();
 
             listap.Add(new Pravugaonik(1, 1, 2, 4, "crvena"));
             listap.Add(new Pravugaonik(1, 4, 5, 6, "bela"));
@@ -21,7 +21,7 @@ namespace Zadatak_3
             {
                 if (p.bojap == "crvena")
                     crvenap.Add(p);
-                briz.Add(p.izrpov());
+                povrsine.Add(p.izrpov());
             }
 
             Console.WriteLine("Cela lista: ");
@@ -35,7 +35,7 @@ namespace Zadatak_3
                 Console.WriteLine(p);
             }
 
-            double max = briz.Max();
+            double max = povrsine.Max();
 
             foreach(Pravugaonik p in listap)
             {
